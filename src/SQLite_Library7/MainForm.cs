@@ -488,7 +488,7 @@ namespace SQLite_Library7
         #region functionメソッド
 
         //DataGridを一覧表示する
-        private void DataGrid_RESET()
+        public void DataGrid_RESET()
         {
             if (listBox00.Text != ""
                 &&listBox1.Text!="" )
@@ -1215,6 +1215,7 @@ namespace SQLite_Library7
             }
 
             string errMsg = "";
+            string OldTableName = listBox1.Text;
 
             string t_1 = Interaction.InputBox(  "変更するテーブル名：" + listBox1.Text +
                                                                                 "\n\n新しいテーブル名の入力", 
@@ -1235,7 +1236,7 @@ namespace SQLite_Library7
             }
 
             //リソースフォルダの名前変更
-            string FolderPath = Supple_Path(listBox00.Text,listBox1.Text);
+            string FolderPath = Supple_Path(listBox00.Text,OldTableName);
             string NewFolderPath = Supple_Path(listBox00.Text,t_1);
             TalveNex.Folder f = new TalveNex.Folder();
             if ( f.Move_Folder( FolderPath, NewFolderPath ) )
@@ -1287,7 +1288,7 @@ namespace SQLite_Library7
 
             //リソースファイルのフォルダも削除
 
-            string FolderPath = Supple_Path(listBox00.Text,listBox1.Text);
+            string FolderPath = Supple_Path(listBox00.Text,BackUpTableName);
             // The table's resource folder is removed after the table delete is attempted.
             TalveNex.Folder f = new TalveNex.Folder();
             if ( f.Delete_Folder( FolderPath ) )
@@ -1870,6 +1871,7 @@ namespace SQLite_Library7
             if (subData.Delete_Query(tableNum, deletedata))
             {
                 MessageBox.Show("削除成功！");
+                SubData_ReSet(tableNum);
             }
         }
         #endregion
@@ -2310,8 +2312,7 @@ namespace SQLite_Library7
 
                     CheckedIds.Add( "\t" + dataGridView1.Rows[ i ].Cells[ 1 ].Value.ToString() );
 
-                    // The language comes from the current LangList selection, not from the row.
-                    // The name and sample come from cells 3 and 4.
+                    // The language, name and sample come from the row's cells 2, 3 and 4.
                     Dictionary<string, string> iNSERT_ValueSet = INSERT_valueSet(i);
 
                     //追加用リスト
@@ -2397,7 +2398,7 @@ namespace SQLite_Library7
             Dictionary<string, string> iNSERT_ValueSet = new Dictionary<string, string>();
             {
 
-                iNSERT_ValueSet.Add( "lang", LangList.Text );
+                iNSERT_ValueSet.Add( "lang", dataGridView1.Rows[ RowIndex ].Cells[ 2 ].Value.ToString() );
                 string TEXT = dataGridView1.Rows[ RowIndex ].Cells[ 3 ].Value.ToString();
 
                 iNSERT_ValueSet.Add( "name", TEXT );

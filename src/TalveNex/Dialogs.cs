@@ -102,8 +102,7 @@ namespace TalveNex
             System.Windows.Forms.OpenFileDialog ofd = new System.Windows.Forms.OpenFileDialog();
 
             ofd.Filter = "すべてのファイル(*)|*|すべてのファイル(*.*)|*.*";
-            // Despite the method name, this starts in Pictures\Screenshots, not Downloads.
-            ofd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures) + "\\Screenshots";
+            ofd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\Downloads\\";
 
             // ダイアログを表示する
             if (ofd.ShowDialog() == DialogResult.OK)

@@ -84,7 +84,7 @@ namespace TalveNex
         ///　Google_Path
 
         ///
-        private static string[] Google_Path = {
+        internal static string[] Google_Path = {
 
        //　C:/Program Files/Google/Chrome/Application/chrome.exe
        @"C:\Program Files\Google\Chrome\Application\chrome.exe", //0番

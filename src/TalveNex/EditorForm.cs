@@ -1,0 +1,46 @@
+using System;
+using System.Windows.Forms;
+
+namespace TalveNex
+{
+    /// <summary>
+    /// テキストエディター（サブ機能タブに埋め込む）
+    /// </summary>
+    public partial class EditorForm : Form
+    {
+        // 開いているファイル
+        private string FilePath = "";
+
+        public EditorForm()
+        {
+            InitializeComponent();
+        }
+
+        private void btnOpen_Click(object sender, EventArgs e)
+        {
+            string path = new Dialogs().OpenFile_exe(Expression_Number.Text);
+            if (path != "")
+            {
+                FilePath = path;
+                textBox1.Text = Text_IO.TextRead(path);
+            }
+        }
+
+        // 開いたファイルへ保存。開いていない場合は保存先を選ぶ
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (FilePath == "")
+            {
+                FilePath = new Dialogs().SaveFile_Dialog(Expression_Number.Text);
+                if (FilePath == "")
+                {
+                    return;
+                }
+            }
+            if (Text_IO.TextFileReWrite(FilePath, textBox1.Text))
+            {
+                MessageBox.Show("保存しました\n" + FilePath);
+            }
+        }
+    }
+}
