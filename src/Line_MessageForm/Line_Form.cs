@@ -15,9 +15,25 @@ namespace Line_MessageForm
     {
         private readonly string LineFolder = Exe_Path.exe_Path() + "List\\Line\\";
 
+        // OnVisibleChangedの中で呼ばれている間
+        private bool VisibleChanging;
+
         public Line_Form()
         {
             InitializeComponent();
+        }
+
+        // パネルに埋め込んだフォームは、Monoでは小さくした画面を戻すとOnVisibleChangedが
+        // 自分を呼び続けるため、入れ子の呼び出しを止める
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (VisibleChanging)
+            {
+                return;
+            }
+            VisibleChanging = true;
+            base.OnVisibleChanged(e);
+            VisibleChanging = false;
         }
 
         private async void btnSend_Click(object sender, EventArgs e)

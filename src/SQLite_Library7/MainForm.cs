@@ -133,6 +133,12 @@ namespace SQLite_Library7
             MaximizeBox = false;
             Text1.AcceptsTab = true;
             dataGridView1.AllowDrop =true;
+            // Mono's DataGridView never raises CellContentDoubleClick, so there a cell's
+            // double-click opens the view.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                dataGridView1.CellDoubleClick += dataGridView1_CellContentDoubleClick;
+            }
             LangtxtPath = TalveNex.Exe_Path.exe_Path()+FolderPath+LangtxtName;
             LimitFolder_Path = TalveNex.Exe_Path.exe_Path()+FolderPath+"Limit\\limit.txt";
             Encode_moji = new Dictionary<string, string>();
@@ -1893,7 +1899,7 @@ namespace SQLite_Library7
             ps.FileName = "notepad.exe";
             // Txt_OUT_Edit writes the sample to a working text file in the List folder, and
             // Notepad opens that file.
-            ps.Arguments = temppath + "編集用テキスト.txt";
+            ps.Arguments = "\"" + temppath + "編集用テキスト.txt\"";
             ps.UseShellExecute = false;
             ps.ErrorDialog = true;
             ps.ErrorDialogParentHandle = this.Handle;

@@ -11,9 +11,25 @@ namespace TalveNex
         // 開いているファイル
         private string FilePath = "";
 
+        // OnVisibleChangedの中で呼ばれている間
+        private bool VisibleChanging;
+
         public EditorForm()
         {
             InitializeComponent();
+        }
+
+        // パネルに埋め込んだフォームは、Monoでは小さくした画面を戻すとOnVisibleChangedが
+        // 自分を呼び続けるため、入れ子の呼び出しを止める
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (VisibleChanging)
+            {
+                return;
+            }
+            VisibleChanging = true;
+            base.OnVisibleChanged(e);
+            VisibleChanging = false;
         }
 
         private void btnOpen_Click(object sender, EventArgs e)

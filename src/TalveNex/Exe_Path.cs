@@ -23,12 +23,12 @@ namespace TalveNex
 
         public static string DownLoad_path()
         {
-            return Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\Downloads";
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads");
         }
 
         public static string ScreenShot_path()
         {
-            return Environment.GetFolderPath(Environment.SpecialFolder.MyPictures) + "\\Screenshots";
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures), "Screenshots");
         }
 
         public static string Document_path()
@@ -61,7 +61,8 @@ namespace TalveNex
         /// </summary>
         public static void Explorer_Open(string path)
         {
-            Out_Side_.Start(new System.Diagnostics.ProcessStartInfo("EXPLORER.EXE", path));
+            // 引数として区切られないようにパスを""で囲む（末尾の\は"を打ち消すので除く）
+            Out_Side_.Start(new System.Diagnostics.ProcessStartInfo("EXPLORER.EXE", "\"" + path.TrimEnd('\\') + "\""));
         }
     }
 }

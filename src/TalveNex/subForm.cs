@@ -13,6 +13,9 @@ namespace TalveNex
         private readonly string Id;
         private readonly TextBox[] textBoxes;
 
+        // テーブルの表示名
+        private static readonly string[] TableNames = { "URL", "パスワード", "定型文" };
+
         /// <summary>
         /// 追加
         /// </summary>
@@ -35,7 +38,7 @@ namespace TalveNex
                 labels[i].Text = SQLite_URL_Pass.Columns[(int)tableNum][i];
                 textBoxes[i].Text = values[i];
             }
-            Text = tableNum + (MainForm.UpDate_FLG ? "の更新" : "の追加");
+            Text = TableNames[(int)tableNum] + (MainForm.UpDate_FLG ? "の更新" : "の追加");
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -28,35 +28,35 @@ namespace URL_Script_AddButton
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(8, 12);
+            this.label1.Location = new System.Drawing.Point(8, 10);
             this.label1.Name = "label1";
             this.label1.Text = "名前";
             // 
             // textBoxName
             // 
-            this.textBoxName.Location = new System.Drawing.Point(50, 9);
+            this.textBoxName.Location = new System.Drawing.Point(50, 7);
             this.textBoxName.Name = "textBoxName";
-            this.textBoxName.Size = new System.Drawing.Size(150, 22);
+            this.textBoxName.Size = new System.Drawing.Size(240, 22);
             // 
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(210, 12);
+            this.label2.Location = new System.Drawing.Point(8, 40);
             this.label2.Name = "label2";
             this.label2.Text = "URL";
             // 
             // textBoxURL
             // 
-            this.textBoxURL.Location = new System.Drawing.Point(250, 9);
+            this.textBoxURL.Location = new System.Drawing.Point(50, 37);
             this.textBoxURL.Name = "textBoxURL";
-            this.textBoxURL.Size = new System.Drawing.Size(300, 22);
+            this.textBoxURL.Size = new System.Drawing.Size(240, 22);
             // 
             // button1
             // 
             this.button1.BackColor = System.Drawing.Color.LavenderBlush;
-            this.button1.Location = new System.Drawing.Point(560, 4);
+            this.button1.Location = new System.Drawing.Point(50, 68);
             this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(80, 32);
+            this.button1.Size = new System.Drawing.Size(115, 34);
             this.button1.Text = "作成";
             this.button1.UseVisualStyleBackColor = false;
             this.button1.Click += new System.EventHandler(this.button1_Click);
@@ -64,16 +64,16 @@ namespace URL_Script_AddButton
             // button2
             // 
             this.button2.BackColor = System.Drawing.Color.PaleGreen;
-            this.button2.Location = new System.Drawing.Point(645, 4);
+            this.button2.Location = new System.Drawing.Point(175, 68);
             this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(80, 32);
+            this.button2.Size = new System.Drawing.Size(115, 34);
             this.button2.Text = "フォルダ";
             this.button2.UseVisualStyleBackColor = false;
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // VBS_Form
             // 
-            this.ClientSize = new System.Drawing.Size(740, 40);
+            this.ClientSize = new System.Drawing.Size(300, 110);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxName);
             this.Controls.Add(this.label2);

@@ -10,11 +10,27 @@ namespace URL_Script_AddButton
     public partial class VBS_Form : Form
     {
         // VBSの保存フォルダ
-        private readonly string VBS_Folder = Exe_Path.exe_Path() + "List\\VBS\\";
+        private readonly string VBS_Folder = Exe_Path.exe_Path() + "List\\VBS";
+
+        // OnVisibleChangedの中で呼ばれている間
+        private bool VisibleChanging;
 
         public VBS_Form()
         {
             InitializeComponent();
+        }
+
+        // パネルに埋め込んだフォームは、Monoでは小さくした画面を戻すとOnVisibleChangedが
+        // 自分を呼び続けるため、入れ子の呼び出しを止める
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (VisibleChanging)
+            {
+                return;
+            }
+            VisibleChanging = true;
+            base.OnVisibleChanged(e);
+            VisibleChanging = false;
         }
 
         // 作成
@@ -27,7 +43,7 @@ namespace URL_Script_AddButton
             }
             new Folder().Folder_Exis_Create(VBS_Folder);
             string script = "CreateObject(\"WScript.Shell\").Run \"" + textBoxURL.Text.Replace("\"", "\"\"") + "\"";
-            if (Text_IO.TextFileReWrite(VBS_Folder + textBoxName.Text + ".vbs", script))
+            if (Text_IO.TextFileReWrite(VBS_Folder + "\\" + textBoxName.Text + ".vbs", script))
             {
                 MessageBox.Show("作成しました\n" + textBoxName.Text + ".vbs");
             }
