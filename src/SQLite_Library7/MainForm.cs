@@ -1903,7 +1903,7 @@ namespace SQLite_Library7
             ps.UseShellExecute = false;
             ps.ErrorDialog = true;
             ps.ErrorDialogParentHandle = this.Handle;
-            ps.WorkingDirectory = temppath;
+            ps.WorkingDirectory = temppath.TrimEnd('\\');
             ps.CreateNoWindow = true;
  
 

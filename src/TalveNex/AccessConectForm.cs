@@ -26,11 +26,14 @@ namespace TalveNex
             {
                 return;
             }
+            connection?.Close();
+            connection = null;
+            OleDbConnection opening = null;
             try
             {
-                connection?.Close();
-                connection = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path);
-                connection.Open();
+                opening = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path);
+                opening.Open();
+                connection = opening;
                 labelFile.Text = path;
                 listBoxTable.Items.Clear();
                 foreach (DataRow row in connection.GetSchema("Tables", new string[] { null, null, null, "TABLE" }).Rows)
@@ -40,6 +43,11 @@ namespace TalveNex
             }
             catch (Exception err)
             {
+                // 開けなかった接続はファイナライザーに回さない（MonoのOleDbは破棄でも例外になる）
+                if (opening != null)
+                {
+                    GC.SuppressFinalize(opening);
+                }
                 MessageBox.Show(err.Message);
             }
         }
