@@ -51,6 +51,32 @@ namespace SQLite_Library7.Tests
         }
 
         [Fact]
+        public void ExplorerOpen_HandsOnABackslashPathWhole()
+        {
+            // A fake EXPLORER.EXE found first on PATH records the argument it was given.
+            string dir = TempFolder();
+            string record = Path.Combine(dir, "arg.txt");
+            File.WriteAllText(Path.Combine(dir, "EXPLORER.EXE"), "#!/bin/sh\nprintf '%s' \"$1\" > " + record + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "EXPLORER.EXE")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                Exe_Path.Explorer_Open(Exe_Path.exe_Path() + "Library_Supple\\memo\\cs");
+                for (int i = 0; i < 50 && !File.Exists(record); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                System.Threading.Thread.Sleep(100);
+                Assert.Equal(Exe_Path.exe_Path() + "Library_Supple\\memo\\cs", File.ReadAllText(record));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
         public void MissingTextFile_ReadsAsEmpty()
         {
             string path = Path.Combine(TempFolder(), "none.txt");
