@@ -245,7 +245,8 @@ namespace TalveNex
             return new SQLiteCommand(sql, connection);
         }
 
-        // 値をパラメーターにして実行する。失敗はerrMsgにfalse
+        // 値をパラメーターにして実行する。値のない文（CREATE/ALTER/DROP）は例外がなければ、
+        // 値のある文は1行以上変わればtrue。失敗はerrMsgにfalse
         private bool Execute(string db, string sql, Dictionary<string, string> values, ref string errMsg)
         {
             if (!connections.ContainsKey(db))
