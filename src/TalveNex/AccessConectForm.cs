@@ -28,10 +28,9 @@ namespace TalveNex
             }
             connection?.Close();
             connection = null;
-            OleDbConnection opening = null;
             try
             {
-                opening = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path);
+                OleDbConnection opening = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path);
                 opening.Open();
                 connection = opening;
                 labelFile.Text = path;
@@ -43,11 +42,6 @@ namespace TalveNex
             }
             catch (Exception err)
             {
-                // 開けなかった接続はファイナライザーに回さない（MonoのOleDbは破棄でも例外になる）
-                if (opening != null)
-                {
-                    GC.SuppressFinalize(opening);
-                }
                 MessageBox.Show(err.Message);
             }
         }

@@ -11,11 +11,11 @@ namespace TalveNex
     public static class Out_Side_
     {
         /// <summary>
-        /// 関連付けられたプログラムでファイルを開く
+        /// 関連付けられたプログラムでファイルを開く（エクスプローラーに渡す）
         /// </summary>
         public static void File_Start(string path)
         {
-            Start(new ProcessStartInfo(path));
+            Exe_Path.Explorer_Open(path);
         }
 
         /// <summary>

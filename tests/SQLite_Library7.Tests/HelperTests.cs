@@ -51,7 +51,7 @@ namespace SQLite_Library7.Tests
         }
 
         [Fact]
-        public void ExplorerOpen_HandsOnABackslashPathWhole()
+        public void ExplorerOpen_HandsOnABackslashPathWhole_AndOpensADocumentToo()
         {
             // A fake EXPLORER.EXE found first on PATH records the argument it was given.
             string dir = TempFolder();
@@ -62,13 +62,20 @@ namespace SQLite_Library7.Tests
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
             try
             {
-                Exe_Path.Explorer_Open(Exe_Path.exe_Path() + "Library_Supple\\memo\\cs");
-                for (int i = 0; i < 50 && !File.Exists(record); i++)
+                Action<Action<string>, string> opens = (open, target) =>
                 {
+                    File.Delete(record);
+                    open(target);
+                    for (int i = 0; i < 50 && !File.Exists(record); i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                    }
                     System.Threading.Thread.Sleep(100);
-                }
-                System.Threading.Thread.Sleep(100);
-                Assert.Equal(Exe_Path.exe_Path() + "Library_Supple\\memo\\cs", File.ReadAllText(record));
+                    Assert.Equal(target, File.ReadAllText(record));
+                };
+                opens(Exe_Path.Explorer_Open, Exe_Path.exe_Path() + "Library_Supple\\memo\\cs");
+                // 文書（.txt/.html）は関連付けのプログラムで開くため、エクスプローラーに渡る
+                opens(Out_Side_.File_Start, Exe_Path.exe_Path() + "List\\gitURL.txt");
             }
             finally
             {
