@@ -1135,10 +1135,15 @@ namespace SQLite_Library7
                         MessageBox.Show( "データベースの名前変更成功!!" );
                     }
                 }
+                else
+                {
+                    return;
+                }
             }
             catch ( Exception err )
             {
                 MessageBox.Show(err.Message+"\n 失敗"  );
+                return;
             }
 
                      //リソースフォルダの名前変更
@@ -1239,6 +1244,7 @@ namespace SQLite_Library7
             else
             {
                 MessageBox.Show("処理失敗：Change_Table_Query()メソッド");
+                return;
             }
 
             //リソースフォルダの名前変更
@@ -1543,7 +1549,7 @@ namespace SQLite_Library7
                 // so both lists drop the same entry.
                 int KO_NU_MEI = listBox_Full_0.SelectedIndex;
 
-                if ( result == DialogResult.OK )
+                if ( result == DialogResult.OK && KO_NU_MEI >= 0 )
                 {
                     listBox_Full_0.Items.RemoveAt( KO_NU_MEI );
                     listBox_Name_00.Items.RemoveAt( KO_NU_MEI );
@@ -2592,7 +2598,7 @@ namespace SQLite_Library7
             }
 
 
-            if ( files.Length == 0 )
+            if ( files == null || files.Length == 0 )
             {
                 return;
             }
