@@ -593,16 +593,16 @@ namespace SQLite_Library7
                     }
                     else
                     {
-                        string my_paypay;
-                        my_paypay = dataGridView1.Rows[RowIndex].Cells[4].Value.ToString();
+                        string sampleCode;
+                        sampleCode = dataGridView1.Rows[RowIndex].Cells[4].Value.ToString();
 
                         // Line breaks are normalized before the text is passed on.
-                        my_paypay = TalveNex.Str_Line.NormalizeNewLine(my_paypay);
+                        sampleCode = TalveNex.Str_Line.NormalizeNewLine(sampleCode);
 
-                        string ttxxtt3 = dataGridView1.Rows[RowIndex].Cells[3].Value.ToString();
-                        string ttxxtt2 = dataGridView1.Rows[RowIndex].Cells[2].Value.ToString();
-                        string ttxxtt1 = dataGridView1.Rows[RowIndex].Cells[1].Value.ToString();
-                        ViewForm viewForm = new ViewForm(TarDBname, TarTableName, my_paypay, ttxxtt3, ttxxtt1, ttxxtt2, ViewForm_Condition.ViewText);
+                        string name = dataGridView1.Rows[RowIndex].Cells[3].Value.ToString();
+                        string lang = dataGridView1.Rows[RowIndex].Cells[2].Value.ToString();
+                        string id = dataGridView1.Rows[RowIndex].Cells[1].Value.ToString();
+                        ViewForm viewForm = new ViewForm(TarDBname, TarTableName, sampleCode, name, id, lang, ViewForm_Condition.ViewText);
                             viewForm.Show();
                         // The main form is hidden while the view form is open.
                         this.Hide();
@@ -788,24 +788,24 @@ namespace SQLite_Library7
 
                         List<string> value_List = new List<string>();
 
-                        string my_paypay;
-                        my_paypay = dataGridView1.Rows[RowIndex].Cells[4].Value.ToString();
-                        my_paypay = TalveNex.Str_Line.NormalizeNewLine(my_paypay);
+                        string sampleCode;
+                        sampleCode = dataGridView1.Rows[RowIndex].Cells[4].Value.ToString();
+                        sampleCode = TalveNex.Str_Line.NormalizeNewLine(sampleCode);
 
-                        string ttxxtt3 = dataGridView1.Rows[RowIndex].Cells[3].Value.ToString();
-                        string ttxxtt2 = dataGridView1.Rows[RowIndex].Cells[2].Value.ToString();
-                        string ttxxtt1 = dataGridView1.Rows[RowIndex].Cells[1].Value.ToString();
+                        string name = dataGridView1.Rows[RowIndex].Cells[3].Value.ToString();
+                        string lang = dataGridView1.Rows[RowIndex].Cells[2].Value.ToString();
+                        string id = dataGridView1.Rows[RowIndex].Cells[1].Value.ToString();
                         DialogResult result;
                          
                         result = MessageBox.Show("更新画面に移動します" +
                             "\nよろしいですか？" +
-                            "\n\n" + ttxxtt1 + " : " + ttxxtt3
+                            "\n\n" + id + " : " + name
                             , "確認",
                             MessageBoxButtons.OKCancel);
 
                         if (result == DialogResult.OK)
                         {
-                            ViewForm viewForm = new ViewForm(TarDBname, TarTableName, my_paypay, ttxxtt3, ttxxtt1, ttxxtt2, ViewForm_Condition.UpDataText);
+                            ViewForm viewForm = new ViewForm(TarDBname, TarTableName, sampleCode, name, id, lang, ViewForm_Condition.UpDataText);
                             viewForm.Show();
 
                             this.Hide();
@@ -1397,9 +1397,9 @@ namespace SQLite_Library7
             // Only the first dropped path is kept. Its file name, with the extension, is shown in
             // the name list.
             listBox_Full_0.Items.Add(files[0]);
-            string FpanexttextS = listBox_Full_0.Items[listBox_Full_0.Items.Count - 1].ToString();
-            string kae = Path.GetFileName(FpanexttextS);
-            listBox_Name_00.Items.Add(kae);
+            string fullPath = listBox_Full_0.Items[listBox_Full_0.Items.Count - 1].ToString();
+            string fileName = Path.GetFileName(fullPath);
+            listBox_Name_00.Items.Add(fileName);
 
             // 処理後リストボックスのテキストを保存
             List<string> ListCheck = new List<string>();
@@ -1547,12 +1547,12 @@ namespace SQLite_Library7
 
                 // The index is read from listBox_Full_0, which follows the name list's selection,
                 // so both lists drop the same entry.
-                int KO_NU_MEI = listBox_Full_0.SelectedIndex;
+                int index = listBox_Full_0.SelectedIndex;
 
-                if ( result == DialogResult.OK && KO_NU_MEI >= 0 )
+                if ( result == DialogResult.OK && index >= 0 )
                 {
-                    listBox_Full_0.Items.RemoveAt( KO_NU_MEI );
-                    listBox_Name_00.Items.RemoveAt( KO_NU_MEI );
+                    listBox_Full_0.Items.RemoveAt( index );
+                    listBox_Name_00.Items.RemoveAt( index );
                 }
             }
         }
@@ -1569,9 +1569,9 @@ namespace SQLite_Library7
             {
                 return;
             }
-            string CcpushText = dataGridView4.CurrentRow.Cells[2].Value.ToString();
+            string copyText = dataGridView4.CurrentRow.Cells[2].Value.ToString();
 
-            Clipboard.SetText( CcpushText );
+            Clipboard.SetText( copyText );
             MessageBox.Show( "コピーしました" );
         }
 
@@ -1580,14 +1580,14 @@ namespace SQLite_Library7
         private void dataGridView2_CellMouseDoubleClick( object sender, DataGridViewCellMouseEventArgs e )
         {
 
-            string GitHUB_Sample_EditForm = dataGridView2.CurrentCell.Value.ToString();
-            textView.Text = GitHUB_Sample_EditForm;
+            string url = dataGridView2.CurrentCell.Value.ToString();
+            textView.Text = url;
 
-            Clipboard.SetText( GitHUB_Sample_EditForm );
-            textView.Text = GitHUB_Sample_EditForm;
+            Clipboard.SetText( url );
+            textView.Text = url;
 
             // The double-clicked cell's text is shown, copied and opened as a URL.
-            TalveNex.Google_URL_Open.URL_Open( GitHUB_Sample_EditForm );
+            TalveNex.Google_URL_Open.URL_Open( url );
 
 
         }
@@ -1894,11 +1894,11 @@ namespace SQLite_Library7
             string temppath = TalveNex.Exe_Path.exe_Path() + @"List\";
             int index = dataGridView1.CurrentRow.Index;
             List<string> txts = new List<string>();
-            string my_paypay = dataGridView1.Rows[index].Cells[4].Value.ToString();
-            my_paypay = TalveNex.Str_Line.NormalizeNewLine(my_paypay);
+            string sampleCode = dataGridView1.Rows[index].Cells[4].Value.ToString();
+            sampleCode = TalveNex.Str_Line.NormalizeNewLine(sampleCode);
             string t_ = dataGridView1.Rows[index].Cells[3].Value.ToString();
 
-            TalveNex.Text_IO.Txt_OUT_Edit(my_paypay);
+            TalveNex.Text_IO.Txt_OUT_Edit(sampleCode);
             System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo();
 
             //メモ帳で起動
