@@ -211,10 +211,7 @@ namespace SQLite_Library7
                 TableColumWide(ref dataGridView1);
                 tabControl1.SelectedIndex = 0;
             }
-            string f = "List\\";
-            string t = "LanguageList.txt";
-            string Filepath = TalveNex.Exe_Path.exe_Path() + f + t;
-            TalveNex.Text_IO.TextRead_To_ListBox(ref LangList, Filepath);
+            TalveNex.Text_IO.TextRead_To_ListBox(ref LangList, LangtxtPath);
 
             // Reload reads the saved user settings again before the selections are restored.
             Settings.Default.Reload();
@@ -584,7 +581,6 @@ namespace SQLite_Library7
                 else
                 {
                     int RowIndex = dataGridView1.CurrentRow.Index;
-                    int ColIndex = dataGridView1.CurrentCell.ColumnIndex;
 
                     // Column 4 holds the sample text. An empty sample is not opened.
                     if (dataGridView1.Rows[RowIndex].Cells[ 4 ].Value.ToString() == "")
@@ -784,10 +780,6 @@ namespace SQLite_Library7
                     }
                     else
                     {
-                        int ColIndex = dataGridView1.CurrentCell.ColumnIndex;
-
-                        List<string> value_List = new List<string>();
-
                         string sampleCode;
                         sampleCode = dataGridView1.Rows[RowIndex].Cells[4].Value.ToString();
                         sampleCode = TalveNex.Str_Line.NormalizeNewLine(sampleCode);
@@ -1893,10 +1885,8 @@ namespace SQLite_Library7
         {
             string temppath = TalveNex.Exe_Path.exe_Path() + @"List\";
             int index = dataGridView1.CurrentRow.Index;
-            List<string> txts = new List<string>();
             string sampleCode = dataGridView1.Rows[index].Cells[4].Value.ToString();
             sampleCode = TalveNex.Str_Line.NormalizeNewLine(sampleCode);
-            string t_ = dataGridView1.Rows[index].Cells[3].Value.ToString();
 
             TalveNex.Text_IO.Txt_OUT_Edit(sampleCode);
             System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo();
@@ -1941,9 +1931,6 @@ namespace SQLite_Library7
             //取っていた処理の変更を反映させて保存
             TalveNex.Text_IO.Txt_OUTEditEnd(temppath + "編集用テキスト");
             Size = sizeNomal;
-
-            //プロセス終了通知処理
-            System.Diagnostics.Process p = (System.Diagnostics.Process)sender;
         }
         #region リソースフォルダー開く
 

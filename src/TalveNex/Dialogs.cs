@@ -62,7 +62,6 @@ namespace TalveNex
                 // OKボタンがクリックされたとき、選択されたファイル名を表示
                 System.Windows.Forms.MessageBox.Show(ofd.FileName);
                 String file = ofd.FileName;
-                String fileName = System.IO.Path.GetFileName(file);
                 return (file);
             }
             else
@@ -110,7 +109,6 @@ namespace TalveNex
                 // OKボタンがクリックされたとき、選択されたファイル名を表示
                 System.Windows.Forms.MessageBox.Show(ofd.FileName);
                 String file = ofd.FileName;
-                String fileName = System.IO.Path.GetFileName(file);
                 return (file);
             }
             else
@@ -131,7 +129,6 @@ namespace TalveNex
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 String file = ofd.FileName;
-                String fileName = System.IO.Path.GetFileName(file);
                 return (file);
             }
             else
@@ -152,7 +149,6 @@ namespace TalveNex
                 // OKボタンがクリックされたとき、選択されたファイル名を表示
                 System.Windows.Forms.MessageBox.Show(ofd.FileName);
                 String file = ofd.FileName;
-                String fileName = System.IO.Path.GetFileName(file);
                 return (file);
             }
             else
@@ -383,7 +379,6 @@ namespace TalveNex
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 String file = sfd.FileName;
-                String fileName1 = System.IO.Path.GetFileName(file);
 
                 return (file);
             }
@@ -404,7 +399,6 @@ namespace TalveNex
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 String file = sfd.FileName;
-                String fileName = System.IO.Path.GetFileName(file);
 
                 return (file);
             }
@@ -425,7 +419,6 @@ namespace TalveNex
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 String file = sfd.FileName;
-                String fileName = System.IO.Path.GetFileName(file);
 
                 return (file);
             }
