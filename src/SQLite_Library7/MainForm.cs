@@ -2601,7 +2601,7 @@ namespace SQLite_Library7
                         {
                             // Matching items are collected into Limit_List as name to text, each
                             // keyed by name.
-                            if ( TalveNex.Drag_Drop.listCount_2(file, limit_list, Encode_moji,ref Limit_List ) )
+                            if ( TalveNex.Drag_Drop.LimitFiles_Read(file, limit_list, Encode_moji,ref Limit_List ) )
                             {
 
                             }

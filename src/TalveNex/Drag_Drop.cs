@@ -13,7 +13,7 @@ namespace TalveNex
         /// 拡張子がlimitKeysにあるファイル（フォルダならサブフォルダまで）を
         /// encodingsの文字コードで読み、ファイル名→テキストでfoundへ追加する。追加があればtrue
         /// </summary>
-        public static bool listCount_2(string path, List<string> limitKeys, Dictionary<string, string> encodings, ref Dictionary<string, string> found)
+        public static bool LimitFiles_Read(string path, List<string> limitKeys, Dictionary<string, string> encodings, ref Dictionary<string, string> found)
         {
             string[] files = Directory.Exists(path) ? Directory.GetFiles(path, "*", SearchOption.AllDirectories) : new[] { path };
             bool added = false;

@@ -42,7 +42,7 @@ namespace TalveNex
             List<string[]> limits = Text_IO.TextRead_To_List(Exe_Path.exe_Path() + "List\\Limit\\limit.txt").Select(line => line.Split(',')).ToList();
             Dictionary<string, string> encodings = limits.GroupBy(pair => pair[0]).ToDictionary(g => g.Key, g => g.Last()[1]);
             Files = new Dictionary<string, string>();
-            Drag_Drop.listCount_2(folder, encodings.Keys.ToList(), encodings, ref Files);
+            Drag_Drop.LimitFiles_Read(folder, encodings.Keys.ToList(), encodings, ref Files);
 
             listBoxFiles.Items.Clear();
             listBoxFiles.Items.AddRange(Files.Keys.ToArray());

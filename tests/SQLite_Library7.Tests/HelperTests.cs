@@ -29,11 +29,11 @@ namespace SQLite_Library7.Tests
             Dictionary<string, string> encodings = new Dictionary<string, string> { { ".txt", "shift_jis" }, { ".cs", "utf-8" } };
 
             Dictionary<string, string> found = new Dictionary<string, string>();
-            Assert.True(Drag_Drop.listCount_2(dir, keys, encodings, ref found));
+            Assert.True(Drag_Drop.LimitFiles_Read(dir, keys, encodings, ref found));
             Assert.Equal(new Dictionary<string, string> { { "a.cs", "class A {}" }, { "b.txt", "日本語" } }, found);
 
             Dictionary<string, string> none = new Dictionary<string, string>();
-            Assert.False(Drag_Drop.listCount_2(Path.Combine(dir, "c.png"), keys, encodings, ref none));
+            Assert.False(Drag_Drop.LimitFiles_Read(Path.Combine(dir, "c.png"), keys, encodings, ref none));
             Assert.Empty(none);
         }
 
